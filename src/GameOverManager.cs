@@ -1,0 +1,24 @@
+using UnityEngine;
+
+
+
+
+public class GameOverManager : MonoBehaviour {
+
+
+
+    // Use this for initialization
+
+    void Start () {
+
+    }
+
+    
+
+    // Update is called once per frame
+
+    void Update () {
+
+    }
+
+}
