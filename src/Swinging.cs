@@ -38,9 +38,9 @@ public class Swinging : MonoBehaviour {
 
 
 
-	        Vector3 normalizedSpan = Vector3.Cross(span, Vector3.back).normalized;
+	        Vector3 swingDirection = Vector3.Cross(span, Vector3.back).normalized;
 
-	        rigidbody2D.AddForce(new Vector2(normalizedSpan.x, normalizedSpan.y) * x * speed * distance * ((normalizedSpan.x > 0 ? normalizedSpan.x : 0) + 0.2f));
+	        rigidbody2D.AddForce(new Vector2(swingDirection.x, swingDirection.y) * x * speed * distance * ((swingDirection.x > 0 ? swingDirection.x : 0) + 0.2f));
 
 
 
